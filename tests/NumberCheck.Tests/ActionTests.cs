@@ -31,7 +31,7 @@ namespace NumberCheck.Tests
         [Fact]
         public void OccupyReportsEachOutcome()
         {
-            string answer = "{\"flag\":\"SUCCESS\"}";
+            string answer = null;
             using (var app = new App((url, body) => url.Host == "m.10010.com" ? answer : "false"))
             {
                 var number = app.Get<TextBox>("textBoxQiangzhan");
@@ -40,15 +40,17 @@ namespace NumberCheck.Tests
                 Assert.Equal("输入的手机号码格式不正确！", app.Text("qiangzhanlabel"));
 
                 number.Text = "13088881234";
-                FakeServer.Instance.TakeRequests();
-                app.Click("buttonQiangzhan_Click");
-                Assert.Equal("抢占成功！", app.Text("qiangzhanlabel"));
-                Assert.Equal(new[] { "http://m.10010.com/mall-mobile/PromptlyBuyNumAjax/occupyNumberAjax provinceCode=11&cityCode=110&numID=13088881234&goodsId=111610241533" },
-                    FakeServer.Instance.TakeRequests());
-
-                answer = "{\"flag\":\"FAIL\"}";
-                app.Click("buttonQiangzhan_Click");
-                Assert.Equal("该号码已经被抢占！", app.Text("qiangzhanlabel"));
+                // Several occupies in a row: a reader left open keeps its connection busy, and the
+                // third occupy then waits for one.
+                foreach (string flag in new[] { "SUCCESS", "FAIL", "SUCCESS", "FAIL", "SUCCESS" })
+                {
+                    answer = "{\"flag\":\"" + flag + "\"}";
+                    FakeServer.Instance.TakeRequests();
+                    app.Click("buttonQiangzhan_Click");
+                    Assert.Equal(flag == "SUCCESS" ? "抢占成功！" : "该号码已经被抢占！", app.Text("qiangzhanlabel"));
+                    Assert.Equal(new[] { "http://m.10010.com/mall-mobile/PromptlyBuyNumAjax/occupyNumberAjax provinceCode=11&cityCode=110&numID=13088881234&goodsId=111610241533" },
+                        FakeServer.Instance.TakeRequests());
+                }
 
                 app.Get<RadioButton>("UdacheKingradioButton").Checked = true;
                 app.Call("SetCardType");

@@ -42,6 +42,10 @@ namespace NumberCheck.Tests
                     lock (requests)
                         requests.Add(context.Request.RawUrl + " " + body);
                     byte[] answer = Encoding.UTF8.GetBytes(Respond(context.Request.Url, body));
+                    // As stubs/server.py answers: HTTP/1.0, closing the connection after the answer.
+                    context.Response.ProtocolVersion = HttpVersion.Version10;
+                    context.Response.KeepAlive = false;
+                    context.Response.ContentLength64 = answer.Length;
                     context.Response.OutputStream.Write(answer, 0, answer.Length);
                     context.Response.Close();
                 }
