@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -69,6 +70,26 @@ namespace NumberCheck.Tests
                 Assert.All(requests, r => Assert.Contains("provinceCode=11&cityCode=110&monthFeeLimit=0&groupKey=85236889&", r));
                 Assert.Contains("&searchValue=&", requests[0]);
                 Assert.Contains("&searchValue=000&", requests[1]);
+
+                // An invalid custom regex leaves its column alone; the tick still sorts the rest.
+                app.Get<TextBox>("A4").Clear();
+                app.Get<TextBox>("CustomZZInput").Text = "(";
+                app.Call("timer_Elapsed", null, null);
+                Assert.Contains("13088881234", app.Text("A4"));
+
+                // The timer's own tick touches the window on the window's thread.
+                int uiThread = Thread.CurrentThread.ManagedThreadId, tickThread = 0;
+                app.Get<Label>("saomiaoSum").TextChanged += (s, e) => tickThread = Thread.CurrentThread.ManagedThreadId;
+                var timer = app.Get<System.Timers.Timer>("timer");
+                timer.Interval = 50;
+                timer.Enabled = true;
+                for (int i = 0; i < 300 && tickThread == 0; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(10);
+                }
+                timer.Enabled = false;
+                Assert.Equal(uiThread, tickThread);
             }
         }
 
