@@ -67,14 +67,14 @@ namespace NumberCheck
             this.CustomNumInput = new System.Windows.Forms.TextBox();
             this.ClearBtn = new System.Windows.Forms.Button();
             this.TencentradioButton = new System.Windows.Forms.RadioButton();
-            this.AlirSmalladioButton = new System.Windows.Forms.RadioButton();
+            this.AliSmallradioButton = new System.Windows.Forms.RadioButton();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.TencentToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.AliToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.WebBoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.AboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.AlirBigadioButton = new System.Windows.Forms.RadioButton();
+            this.AliBigradioButton = new System.Windows.Forms.RadioButton();
             this.BaiduSmallradioButton = new System.Windows.Forms.RadioButton();
             this.BaiduBigradioButton = new System.Windows.Forms.RadioButton();
             this.ldasa = new System.Windows.Forms.Label();
@@ -447,15 +447,15 @@ namespace NumberCheck
             this.TencentradioButton.Text = "腾讯大小王";
             this.TencentradioButton.UseVisualStyleBackColor = true;
             // 
-            // AlirSmalladioButton
+            // AliSmallradioButton
             // 
-            this.AlirSmalladioButton.AutoSize = true;
-            this.AlirSmalladioButton.Location = new System.Drawing.Point(498, 447);
-            this.AlirSmalladioButton.Name = "AlirSmalladioButton";
-            this.AlirSmalladioButton.Size = new System.Drawing.Size(71, 16);
-            this.AlirSmalladioButton.TabIndex = 44;
-            this.AlirSmalladioButton.Text = "阿里小宝";
-            this.AlirSmalladioButton.UseVisualStyleBackColor = true;
+            this.AliSmallradioButton.AutoSize = true;
+            this.AliSmallradioButton.Location = new System.Drawing.Point(498, 447);
+            this.AliSmallradioButton.Name = "AliSmallradioButton";
+            this.AliSmallradioButton.Size = new System.Drawing.Size(71, 16);
+            this.AliSmallradioButton.TabIndex = 44;
+            this.AliSmallradioButton.Text = "阿里小宝";
+            this.AliSmallradioButton.UseVisualStyleBackColor = true;
             // 
             // menuStrip1
             // 
@@ -507,15 +507,15 @@ namespace NumberCheck
             this.AboutToolStripMenuItem.Text = "软件说明";
             this.AboutToolStripMenuItem.Click += new System.EventHandler(this.AboutToolStripMenuItem_Click);
             // 
-            // AlirBigadioButton
+            // AliBigradioButton
             // 
-            this.AlirBigadioButton.AutoSize = true;
-            this.AlirBigadioButton.Location = new System.Drawing.Point(498, 469);
-            this.AlirBigadioButton.Name = "AlirBigadioButton";
-            this.AlirBigadioButton.Size = new System.Drawing.Size(71, 16);
-            this.AlirBigadioButton.TabIndex = 46;
-            this.AlirBigadioButton.Text = "阿里大宝";
-            this.AlirBigadioButton.UseVisualStyleBackColor = true;
+            this.AliBigradioButton.AutoSize = true;
+            this.AliBigradioButton.Location = new System.Drawing.Point(498, 469);
+            this.AliBigradioButton.Name = "AliBigradioButton";
+            this.AliBigradioButton.Size = new System.Drawing.Size(71, 16);
+            this.AliBigradioButton.TabIndex = 46;
+            this.AliBigradioButton.Text = "阿里大宝";
+            this.AliBigradioButton.UseVisualStyleBackColor = true;
             // 
             // BaiduSmallradioButton
             // 
@@ -1166,8 +1166,8 @@ namespace NumberCheck
             this.Controls.Add(this.ldasa);
             this.Controls.Add(this.BaiduBigradioButton);
             this.Controls.Add(this.BaiduSmallradioButton);
-            this.Controls.Add(this.AlirBigadioButton);
-            this.Controls.Add(this.AlirSmalladioButton);
+            this.Controls.Add(this.AliBigradioButton);
+            this.Controls.Add(this.AliSmallradioButton);
             this.Controls.Add(this.TencentradioButton);
             this.Controls.Add(this.ClearBtn);
             this.Controls.Add(this.label14);
@@ -1302,13 +1302,13 @@ namespace NumberCheck
         private TextBox CustomNumInput;
         private Button ClearBtn;
         private RadioButton TencentradioButton;
-        private RadioButton AlirSmalladioButton;
+        private RadioButton AliSmallradioButton;
         private MenuStrip menuStrip1;
         private ToolStripMenuItem ToolStripMenuItem;
         private ToolStripMenuItem TencentToolStripMenuItem;
         private ToolStripMenuItem AliToolStripMenuItem;
         private ToolStripMenuItem WebBoToolStripMenuItem;
-        private RadioButton AlirBigadioButton;
+        private RadioButton AliBigradioButton;
         private ToolStripMenuItem AboutToolStripMenuItem;
         private RadioButton BaiduSmallradioButton;
         private RadioButton BaiduBigradioButton;
