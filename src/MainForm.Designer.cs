@@ -77,7 +77,7 @@ namespace NumberCheck
             this.AliBigradioButton = new System.Windows.Forms.RadioButton();
             this.BaiduSmallradioButton = new System.Windows.Forms.RadioButton();
             this.BaiduBigradioButton = new System.Windows.Forms.RadioButton();
-            this.ldasa = new System.Windows.Forms.Label();
+            this.Versionlabel = new System.Windows.Forms.Label();
             this.VerType = new System.Windows.Forms.Label();
             this.UserKeyLab = new System.Windows.Forms.TextBox();
             this.label19 = new System.Windows.Forms.Label();
@@ -537,14 +537,14 @@ namespace NumberCheck
             this.BaiduBigradioButton.Text = "百度大神";
             this.BaiduBigradioButton.UseVisualStyleBackColor = true;
             // 
-            // ldasa
+            // Versionlabel
             // 
-            this.ldasa.AutoSize = true;
-            this.ldasa.Location = new System.Drawing.Point(769, 30);
-            this.ldasa.Name = "ldasa";
-            this.ldasa.Size = new System.Drawing.Size(59, 12);
-            this.ldasa.TabIndex = 54;
-            this.ldasa.Text = "软件版本:";
+            this.Versionlabel.AutoSize = true;
+            this.Versionlabel.Location = new System.Drawing.Point(769, 30);
+            this.Versionlabel.Name = "Versionlabel";
+            this.Versionlabel.Size = new System.Drawing.Size(59, 12);
+            this.Versionlabel.TabIndex = 54;
+            this.Versionlabel.Text = "软件版本:";
             // 
             // VerType
             // 
@@ -1163,7 +1163,7 @@ namespace NumberCheck
             this.Controls.Add(this.label19);
             this.Controls.Add(this.UserKeyLab);
             this.Controls.Add(this.VerType);
-            this.Controls.Add(this.ldasa);
+            this.Controls.Add(this.Versionlabel);
             this.Controls.Add(this.BaiduBigradioButton);
             this.Controls.Add(this.BaiduSmallradioButton);
             this.Controls.Add(this.AliBigradioButton);
@@ -1312,7 +1312,7 @@ namespace NumberCheck
         private ToolStripMenuItem AboutToolStripMenuItem;
         private RadioButton BaiduSmallradioButton;
         private RadioButton BaiduBigradioButton;
-        private Label ldasa;
+        private Label Versionlabel;
         private Label VerType;
         private TextBox UserKeyLab;
         private Label label19;
