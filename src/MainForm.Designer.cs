@@ -69,7 +69,7 @@ namespace NumberCheck
             this.TencentradioButton = new System.Windows.Forms.RadioButton();
             this.AliSmallradioButton = new System.Windows.Forms.RadioButton();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
-            this.ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ApplyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.TencentToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.AliToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.WebBoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -460,24 +460,24 @@ namespace NumberCheck
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.ToolStripMenuItem});
+            this.ApplyToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(974, 25);
             this.menuStrip1.TabIndex = 45;
             this.menuStrip1.Text = "menuStrip1";
             // 
-            // ToolStripMenuItem
+            // ApplyToolStripMenuItem
             // 
-            this.ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.ApplyToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.TencentToolStripMenuItem,
             this.AliToolStripMenuItem,
             this.WebBoToolStripMenuItem,
             this.AboutToolStripMenuItem});
-            this.ToolStripMenuItem.ForeColor = System.Drawing.Color.Red;
-            this.ToolStripMenuItem.Name = "ToolStripMenuItem";
-            this.ToolStripMenuItem.Size = new System.Drawing.Size(68, 21);
-            this.ToolStripMenuItem.Text = "申请方法";
+            this.ApplyToolStripMenuItem.ForeColor = System.Drawing.Color.Red;
+            this.ApplyToolStripMenuItem.Name = "ApplyToolStripMenuItem";
+            this.ApplyToolStripMenuItem.Size = new System.Drawing.Size(68, 21);
+            this.ApplyToolStripMenuItem.Text = "申请方法";
             // 
             // TencentToolStripMenuItem
             // 
@@ -1304,7 +1304,7 @@ namespace NumberCheck
         private RadioButton TencentradioButton;
         private RadioButton AliSmallradioButton;
         private MenuStrip menuStrip1;
-        private ToolStripMenuItem ToolStripMenuItem;
+        private ToolStripMenuItem ApplyToolStripMenuItem;
         private ToolStripMenuItem TencentToolStripMenuItem;
         private ToolStripMenuItem AliToolStripMenuItem;
         private ToolStripMenuItem WebBoToolStripMenuItem;
