@@ -36,7 +36,7 @@ namespace NumberCheck.Tests
         {
             app.Call("SetCardType");
             app.Set("customNum", app.Text("CustomNumInput"));
-            app.Call("ReverseText");
+            app.Call("SetGroupKey");
         }
 
         [Fact]
