@@ -38,7 +38,7 @@ namespace NumberCheck
         /// <summary>
         /// 暂停播放
         /// </summary>
-        public void Puase()
+        public void Pause()
         {
             mciSendString("pause media", null, 0, IntPtr.Zero);
         }
